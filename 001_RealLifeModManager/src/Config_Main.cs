@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Xml.Serialization;
+using RealLifeMod;
 
 namespace RealLifeModManager
 {

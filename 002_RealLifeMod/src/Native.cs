@@ -921,7 +921,7 @@ namespace RealLifeMod
             return Function.Call<Vehicle>(Hash.GET_VEHICLE_PED_IS_USING, ped);
         }
 
-        public static bool IS_PLAYER_BEING_ARRESTED(Player player, bool atArresting)
+        public static bool IS_PLAYER_BEING_ARRESTED(Player player, bool atArresting = true)
         {
             return Function.Call<bool>(Hash.IS_PLAYER_BEING_ARRESTED, player, atArresting);
         }

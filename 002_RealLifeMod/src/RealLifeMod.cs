@@ -1,6 +1,4 @@
 using GTA;
-using Menus;
-using Utils;
 using NativeUI;
 using System.Windows.Forms;
 using GTA.Native;

@@ -82,8 +82,8 @@ namespace RealLifeMod.Systems
                             // boats, aircraft, police vehicles and emergency vehicles with the
                             // siren on are exempt.
                             if (Game.Player.WantedLevel <= 0 && !Game.Player.Character.IsInBoat && !Game.Player.Character.IsInHeli
-                                && !Game.Player.Character.IsInPlane && !Game.Player.Character.IsInPoliceVehicle && !(Native.Native.__PED_IS_POLICE_FORCE(Game.Player.Character) && Game.Player.Character.CurrentVehicle.SirenActive)
-                                && !(Native.Native.__VEHICLE_IS_AMBULANCE(Game.Player.Character.CurrentVehicle) && Game.Player.Character.CurrentVehicle.SirenActive) && !(Native.Native.__VEHICLE_IS_FIRETRUCK(Game.Player.Character.CurrentVehicle) && Game.Player.Character.CurrentVehicle.SirenActive))
+                                && !Game.Player.Character.IsInPlane && !Game.Player.Character.IsInPoliceVehicle && !(Native.__PED_IS_POLICE_FORCE(Game.Player.Character) && Game.Player.Character.CurrentVehicle.SirenActive)
+                                && !(Native.__VEHICLE_IS_AMBULANCE(Game.Player.Character.CurrentVehicle) && Game.Player.Character.CurrentVehicle.SirenActive) && !(Native.__VEHICLE_IS_FIRETRUCK(Game.Player.Character.CurrentVehicle) && Game.Player.Character.CurrentVehicle.SirenActive))
                             {
                                 // && binds tighter than ||, so each offence is paired with its own
                                 // enabled flag; a crash counts at once, the other offences only
@@ -99,9 +99,9 @@ namespace RealLifeMod.Systems
                                     {
                                         foreach (Ped cop in cops.ToArray())
                                         {
-                                            if (Native.Native.__PED_IS_POLICE_FORCE(cop))
+                                            if (Native.__PED_IS_POLICE_FORCE(cop))
                                             {
-                                                if (Native.Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(cop, Game.Player.Character))
+                                                if (Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(cop, Game.Player.Character))
                                                 {
                                                     if (Config.General_Settings_Mod_Notifications_Enabled)
                                                     {
@@ -111,18 +111,18 @@ namespace RealLifeMod.Systems
                                                         if (isPlayerSpeeding())
                                                         {
                                                             if (Config.General_Settings_KMH_or_MPH == SpeedType.KMH)
-                                                                Native.Native.PictureNotification("Felony", "~r~Speeding", "You have been caugth driving at ~r~" + (int)Native.Native.__GET_SPEED_AS_KMH(Game.Player.Character.CurrentVehicle.Speed) + " KM/H", 0, "CHAR_BLOCKED");
+                                                                Native.PictureNotification("Felony", "~r~Speeding", "You have been caugth driving at ~r~" + (int)Native.__GET_SPEED_AS_KMH(Game.Player.Character.CurrentVehicle.Speed) + " KM/H", 0, "CHAR_BLOCKED");
                                                             else
-                                                                Native.Native.PictureNotification("Felony", "~r~Speeding", "You have been caugth driving at ~r~" + (int)Native.Native.__GET_SPEED_AS_MPH(Game.Player.Character.CurrentVehicle.Speed) + " MPH", 0, "CHAR_BLOCKED");
+                                                                Native.PictureNotification("Felony", "~r~Speeding", "You have been caugth driving at ~r~" + (int)Native.__GET_SPEED_AS_MPH(Game.Player.Character.CurrentVehicle.Speed) + " MPH", 0, "CHAR_BLOCKED");
                                                         }
                                                         else
                                                         {
                                                             if (isPlayerHitVehicle())
-                                                                Native.Native.PictureNotification("Felony", "~r~Car Crash", "You have been caugth hitting an other vehicle", 0, "CHAR_BLOCKED");
+                                                                Native.PictureNotification("Felony", "~r~Car Crash", "You have been caugth hitting an other vehicle", 0, "CHAR_BLOCKED");
                                                             else if (isPlayerDriveOnPavement())
-                                                                Native.Native.PictureNotification("Felony", "~r~Driving on sidewalk", "You have been caugth driving on sidewalk/pavement", 0, "CHAR_BLOCKED");
+                                                                Native.PictureNotification("Felony", "~r~Driving on sidewalk", "You have been caugth driving on sidewalk/pavement", 0, "CHAR_BLOCKED");
                                                             else if (isPlayerDriveAgainstTraffic())
-                                                                Native.Native.PictureNotification("Felony", "~r~Driving agains't traffic", "You have been caugth driving agains't traffic", 0, "CHAR_BLOCKED");
+                                                                Native.PictureNotification("Felony", "~r~Driving agains't traffic", "You have been caugth driving agains't traffic", 0, "CHAR_BLOCKED");
                                                         }
                                                     }
 
@@ -168,7 +168,7 @@ namespace RealLifeMod.Systems
         /// </summary>
         public bool SystemEnabled()
         {
-            if (Config.System_Felony_Enabled && (Config.System_Felony_Enabled_While_Mission || !Native.Native.GET_MISSION_FLAG()))
+            if (Config.System_Felony_Enabled && (Config.System_Felony_Enabled_While_Mission || !Native.GET_MISSION_FLAG()))
                 return true;
             return false;
         }
@@ -207,7 +207,7 @@ namespace RealLifeMod.Systems
             {
                 if (Config.General_Settings_KMH_or_MPH == SpeedType.KMH)
                 {
-                    if (Native.Native.__GET_SPEED_AS_KMH(Game.Player.Character.CurrentVehicle.Speed) >= Config.System_Felony_Speed_Limit)
+                    if (Native.__GET_SPEED_AS_KMH(Game.Player.Character.CurrentVehicle.Speed) >= Config.System_Felony_Speed_Limit)
                     {
                         return true;
                     }
@@ -215,7 +215,7 @@ namespace RealLifeMod.Systems
 
                 if (Config.General_Settings_KMH_or_MPH == SpeedType.MPH)
                 {
-                    if (Native.Native.__GET_SPEED_AS_MPH(Game.Player.Character.CurrentVehicle.Speed) >= Config.System_Felony_Speed_Limit)
+                    if (Native.__GET_SPEED_AS_MPH(Game.Player.Character.CurrentVehicle.Speed) >= Config.System_Felony_Speed_Limit)
                     {
                         return true;
                     }
@@ -231,7 +231,7 @@ namespace RealLifeMod.Systems
         /// </summary>
         internal bool isPlayerHitVehicle()
         {
-            int timeSinceHit = Native.Native.GET_TIME_SINCE_PLAYER_HIT_VEHICLE(Game.Player);
+            int timeSinceHit = Native.GET_TIME_SINCE_PLAYER_HIT_VEHICLE(Game.Player);
 
             // A negative time is treated as no recorded hit.
             if (timeSinceHit >= 0 && timeSinceHit < 250) // Hit vehicle in last 250ms?
@@ -247,7 +247,7 @@ namespace RealLifeMod.Systems
 
         internal bool isPlayerDriveOnPavement()
         {
-            int timeSinceDroveOnPavement = Native.Native.GET_TIME_SINCE_PLAYER_DROVE_ON_PAVEMENT(Game.Player);
+            int timeSinceDroveOnPavement = Native.GET_TIME_SINCE_PLAYER_DROVE_ON_PAVEMENT(Game.Player);
 
             // Like the hit check, only the last 250 ms count, so the pavement counter keeps rising
             // only while driving there continuously.
@@ -259,7 +259,7 @@ namespace RealLifeMod.Systems
 
         internal bool isPlayerDriveAgainstTraffic()
         {
-            int TimeSinceDroveAgainstTraffic = Native.Native.GET_TIME_SINCE_PLAYER_DROVE_AGAINST_TRAFFIC(Game.Player);
+            int TimeSinceDroveAgainstTraffic = Native.GET_TIME_SINCE_PLAYER_DROVE_AGAINST_TRAFFIC(Game.Player);
 
             if (TimeSinceDroveAgainstTraffic >= 0 && TimeSinceDroveAgainstTraffic < 250)
                 return true;

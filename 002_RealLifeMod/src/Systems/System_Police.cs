@@ -72,7 +72,7 @@ namespace RealLifeMod.Systems
         #region IsEnabled
         public bool SystemEnabled()
         {
-            if (Config.System_Police_Enabled && (Config.System_Police_Enabled_While_Mission || !Native.Native.GET_MISSION_FLAG()))
+            if (Config.System_Police_Enabled && (Config.System_Police_Enabled_While_Mission || !Native.GET_MISSION_FLAG()))
                 return true;
             return false;
         }
@@ -88,9 +88,9 @@ namespace RealLifeMod.Systems
                 {
                     Ped cop;
                     if (Main.CurrentZone == Zones.CITY)
-                        cop = World.CreatePed(Native.Native.__GET_RANDOM_MODEL_IN_LIST(Native.Native.CITY_POLICE_PED_MODELS_LIST()), Game.Player.Character.Position.Around(Config.System_Police_Distance_To_Spawn_Cops));
+                        cop = World.CreatePed(Native.__GET_RANDOM_MODEL_IN_LIST(Native.CITY_POLICE_PED_MODELS_LIST()), Game.Player.Character.Position.Around(Config.System_Police_Distance_To_Spawn_Cops));
                     else
-                        cop = World.CreatePed(Native.Native.__GET_RANDOM_MODEL_IN_LIST(Native.Native.COUNTRY_POLICE_PED_MODELS_LIST()), Game.Player.Character.Position.Around(Config.System_Police_Distance_To_Spawn_Cops));
+                        cop = World.CreatePed(Native.__GET_RANDOM_MODEL_IN_LIST(Native.COUNTRY_POLICE_PED_MODELS_LIST()), Game.Player.Character.Position.Around(Config.System_Police_Distance_To_Spawn_Cops));
 
                     // The ped is recorded before the null check, so the list may hold null
                     // entries.
@@ -112,7 +112,7 @@ namespace RealLifeMod.Systems
                             blip.Sprite = BlipSprite.PoliceOfficer;
                         }
 
-                        Native.Native.SET_PED_AS_COP(cop, true);
+                        Native.SET_PED_AS_COP(cop, true);
 
                         cop.Weapons.Give(WeaponHash.CombatPistol, 60, true, true);
 
@@ -120,9 +120,9 @@ namespace RealLifeMod.Systems
                         // The vehicle is placed within 10 units of the cop, then the cop is seated
                         // in it.
                         if (Main.CurrentZone == Zones.CITY)
-                            vehicle = World.CreateVehicle(Native.Native.__GET_RANDOM_MODEL_IN_LIST(Native.Native.CITY_POLICE_VEHICLE_MODELS_LIST()), cop.Position.Around(10.0f));
+                            vehicle = World.CreateVehicle(Native.__GET_RANDOM_MODEL_IN_LIST(Native.CITY_POLICE_VEHICLE_MODELS_LIST()), cop.Position.Around(10.0f));
                         else
-                            vehicle = World.CreateVehicle(Native.Native.__GET_RANDOM_MODEL_IN_LIST(Native.Native.COUNTRY_POLICE_VEHICLE_MODELS_LIST()), cop.Position.Around(10.0f));
+                            vehicle = World.CreateVehicle(Native.__GET_RANDOM_MODEL_IN_LIST(Native.COUNTRY_POLICE_VEHICLE_MODELS_LIST()), cop.Position.Around(10.0f));
 
                         if (vehicle != null)
                         {
@@ -135,9 +135,9 @@ namespace RealLifeMod.Systems
                             {
                                 Ped cop2;
                                 if (Main.CurrentZone == Zones.CITY)
-                                    cop2 = World.CreatePed(Native.Native.__GET_RANDOM_MODEL_IN_LIST(Native.Native.CITY_POLICE_PED_MODELS_LIST()), cop.Position.Around(5));
+                                    cop2 = World.CreatePed(Native.__GET_RANDOM_MODEL_IN_LIST(Native.CITY_POLICE_PED_MODELS_LIST()), cop.Position.Around(5));
                                 else
-                                    cop2 = World.CreatePed(Native.Native.__GET_RANDOM_MODEL_IN_LIST(Native.Native.COUNTRY_POLICE_PED_MODELS_LIST()), cop.Position.Around(5));
+                                    cop2 = World.CreatePed(Native.__GET_RANDOM_MODEL_IN_LIST(Native.COUNTRY_POLICE_PED_MODELS_LIST()), cop.Position.Around(5));
 
                                 if (cop2 != null)
                                 {
@@ -150,7 +150,7 @@ namespace RealLifeMod.Systems
                                         blip.Sprite = BlipSprite.PoliceOfficer;
                                     }
 
-                                    Native.Native.SET_PED_AS_COP(cop2, true);
+                                    Native.SET_PED_AS_COP(cop2, true);
 
                                     cop2.Weapons.Give(WeaponHash.CombatPistol, 60, true, true);
                                     cop2.SetIntoVehicle(vehicle, VehicleSeat.Passenger);

@@ -53,7 +53,7 @@ namespace RealLifeMod.Systems
                     int i = 0;
                     foreach (Ped p in Main.SurroundingPeds)
                     {
-                        Native.Native.__PRINT_TEXT_ON_SCREEN(String.Format("Ped {0}: {1} | {2}", p.Handle, Native.Native.__GET_PED_REACTION(p).ToString(), Native.Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(p, Game.Player.Character).ToString()), 0.75f, 0.02f * i, Fonts.Chalet, 0.3f, 0, 255, 255, 255, 255);
+                        Native.__PRINT_TEXT_ON_SCREEN(String.Format("Ped {0}: {1} | {2}", p.Handle, Native.__GET_PED_REACTION(p).ToString(), Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(p, Game.Player.Character).ToString()), 0.75f, 0.02f * i, Fonts.Chalet, 0.3f, 0, 255, 255, 255, 255);
                         i++;
                     }
                 }
@@ -62,7 +62,7 @@ namespace RealLifeMod.Systems
 
                 // All reactions, including list cleanup, pause while the player is unarmed,
                 // police, ragdolled or not playing.
-                if (Game.Player.IsPlaying && Native.Native.__PED_IS_ARMED(Game.Player.Character, true) && !Native.Native.__PED_IS_POLICE_FORCE(Game.Player.Character) && !Game.Player.Character.IsRagdoll)
+                if (Game.Player.IsPlaying && Native.__PED_IS_ARMED(Game.Player.Character, true) && !Native.__PED_IS_POLICE_FORCE(Game.Player.Character) && !Game.Player.Character.IsRagdoll)
                 {
                     if (DateTime.Now.Subtract(RefreshListTimer).TotalMilliseconds > RefreshListTime)
                     {
@@ -109,7 +109,7 @@ namespace RealLifeMod.Systems
         #region IsEnabled
         public bool SystemEnabled()
         {
-            if (Config.System_Reaction_Enabled && (Config.System_Reaction_Enabled_While_Mission || !Native.Native.GET_MISSION_FLAG()))
+            if (Config.System_Reaction_Enabled && (Config.System_Reaction_Enabled_While_Mission || !Native.GET_MISSION_FLAG()))
                 return true;
             return false;
         }
@@ -149,7 +149,7 @@ namespace RealLifeMod.Systems
         #region Peds
         private void PedReact(Ped ped)
         {
-            PedReactions reaction = Native.Native.__GET_PED_REACTION(ped); // Get the initial reaction
+            PedReactions reaction = Native.__GET_PED_REACTION(ped); // Get the initial reaction
 
             // Nothing reacts while the player is in a vehicle; driving offences are handled by
             // System_Felony.
@@ -161,20 +161,20 @@ namespace RealLifeMod.Systems
                 {
                     // On-foot cops only react at wanted level 1, which cannot pass the "< 1" check
                     // below, so on-foot cops never raise the level here.
-                    if (Native.Native.__PED_IS_POLICE_FORCE(ped) && Game.Player.WantedLevel == 1 && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React) && Native.Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
+                    if (Native.__PED_IS_POLICE_FORCE(ped) && Game.Player.WantedLevel == 1 && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
                         _react = true; // Detect cops ONLY if with line of sight
-                    else if (!Native.Native.__PED_IS_POLICE_FORCE(ped) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React) && Native.Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
+                    else if (!Native.__PED_IS_POLICE_FORCE(ped) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
                         _detected = true; // Detect by los
-                    else if (!Native.Native.__PED_IS_POLICE_FORCE(ped) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_LookAt) && Native.Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
+                    else if (!Native.__PED_IS_POLICE_FORCE(ped) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_LookAt) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
                         _lookAt = true; // Look at by los
                 }
                 else if (ped.IsInVehicle() && ped.IsAlive)
                 {
                     // Cops in vehicles use the felony view distance; other peds in vehicles notice
                     // only within half the react distance.
-                    if (Native.Native.__PED_IS_POLICE_FORCE(ped) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Felony_Cops_View_Distance) && Native.Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
+                    if (Native.__PED_IS_POLICE_FORCE(ped) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Felony_Cops_View_Distance) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
                         _react = true; // Detect cops ONLY if with line of sight
-                    else if (!Native.Native.__PED_IS_POLICE_FORCE(ped) && Native.Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React / 2))
+                    else if (!Native.__PED_IS_POLICE_FORCE(ped) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React / 2))
                         _detected = true; // Detect by los
                 }
 
@@ -193,7 +193,7 @@ namespace RealLifeMod.Systems
                             case PedReactions.ATTACK:
                                 ClearTask(ped); // Clear the peds previous task, if any
                                 ped.Task.FightAgainst(Game.Player.Character); // Start the task
-                                Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Fuck_You", "Speech_Params_Force"); // Play random ambient speech
+                                Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Fuck_You", "Speech_Params_Force"); // Play random ambient speech
 
                                 // No duplicate check is needed, since tasked peds never reach
                                 // PedReact again.
@@ -203,7 +203,7 @@ namespace RealLifeMod.Systems
                             case PedReactions.PANIC:
                                 ClearTask(ped);
                                 ped.Task.ReactAndFlee(Game.Player.Character);
-                                Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_High", "Speech_Params_Force_Shouted_Critical");
+                                Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_High", "Speech_Params_Force_Shouted_Critical");
 
                                 TaskedPeds.Add(ped.Handle);
                                 break;
@@ -211,7 +211,7 @@ namespace RealLifeMod.Systems
                             case PedReactions.PISSED:
                                 ClearTask(ped);
                                 ped.Task.LookAt(Game.Player.Character);
-                                Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Insult_High", "Speech_Params_Force");
+                                Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Insult_High", "Speech_Params_Force");
 
                                 TaskedPeds.Add(ped.Handle);
                                 break;
@@ -219,7 +219,7 @@ namespace RealLifeMod.Systems
                             case PedReactions.SCARED:
                                 ClearTask(ped);
                                 ped.Task.FleeFrom(Game.Player.Character);
-                                Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_High", "Speech_Params_Force_Shouted_Critical");
+                                Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_High", "Speech_Params_Force_Shouted_Critical");
 
                                 TaskedPeds.Add(ped.Handle);
                                 break;
@@ -234,7 +234,7 @@ namespace RealLifeMod.Systems
                     // Look-at is given once per ped until RefreshList removes it.
                     if (!LookAtTaskedPeds.Contains(ped.Handle) && ped.Model != new Model(PedHash.Bouncer01SMM))
                     {
-                        if (!Native.Native.__PED_IS_POLICE_FORCE(ped))
+                        if (!Native.__PED_IS_POLICE_FORCE(ped))
                         {
                             ped.Task.TurnTo(Game.Player.Character);
                             ped.Task.LookAt(Game.Player.Character);
@@ -251,25 +251,25 @@ namespace RealLifeMod.Systems
         /// </summary>
         private void TaskedReact(Ped ped)
         {
-            switch (Native.Native.__GET_PED_REACTION(ped))
+            switch (Native.__GET_PED_REACTION(ped))
             {
                 case PedReactions.ARREST:
                     break;
 
                 case PedReactions.ATTACK:
-                    Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Fuck_You", "Speech_Params_Force"); // Play random ambient speech
+                    Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Fuck_You", "Speech_Params_Force"); // Play random ambient speech
                     break;
 
                 case PedReactions.PANIC:
-                    Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_High", "Speech_Params_Force_Shouted_Critical");
+                    Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_High", "Speech_Params_Force_Shouted_Critical");
                     break;
 
                 case PedReactions.PISSED:
-                    Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Insult_High", "Speech_Params_Force");
+                    Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Insult_High", "Speech_Params_Force");
                     break;
 
                 case PedReactions.SCARED:
-                    Native.Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_Med", "Speech_Params_Force_Shouted_Critical");
+                    Native._PLAY_AMBIENT_SPEECH1(ped, "Generic_Frightened_Med", "Speech_Params_Force_Shouted_Critical");
                     break;
 
                 case PedReactions.IGNORE:
@@ -285,9 +285,9 @@ namespace RealLifeMod.Systems
         /// </summary>
         private void ClearTask(Ped ped)
         {
-            if (Native.Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_AA_COFFEE) || Native.Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_AA_SMOKE)
-                || Native.Native.IS_PED_USING_SCENARIO(ped, Scenarios.PROP_HUMAN_ATM) || Native.Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_DRINKING)
-                || Native.Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_SMOKING) || Native.Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_SMOKING_POT))
+            if (Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_AA_COFFEE) || Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_AA_SMOKE)
+                || Native.IS_PED_USING_SCENARIO(ped, Scenarios.PROP_HUMAN_ATM) || Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_DRINKING)
+                || Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_SMOKING) || Native.IS_PED_USING_SCENARIO(ped, Scenarios.WORLD_HUMAN_SMOKING_POT))
             {
                 ped.Task.ClearAllImmediately(); // Will probaly interrupt the animation unnaturally
             }

@@ -57,7 +57,7 @@ namespace RealLifeMod.Systems
         public bool SystemEnabled()
         {
             if (Config.System_Reputation_Enabled)
-                return Config.System_Reputation_Enabled_While_Mission == true || GTA.Native.Native.GET_MISSION_FLAG() == false;
+                return Config.System_Reputation_Enabled_While_Mission == true || Native.GET_MISSION_FLAG() == false;
             return false;
         }
     }
