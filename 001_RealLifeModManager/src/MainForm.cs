@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace RealLifeModManager {
@@ -15,13 +16,15 @@ namespace RealLifeModManager {
     private List<CustomUserControls> pages;
 
     public MainForm() {
-      this.path = Path.Combine(Application.StartupPath, Config_Main.FOLDER);
+      // The library, its folder and the version are named here rather than read from Config_Main:
+      // the settings types come from RealLifeMod.dll, so Config_Main cannot be loaded without it.
+      this.path = Application.StartupPath;
 
-      if (File.Exists(Path.Combine(this.path, Config_Main.DLLFILENAME))) {
+      if (File.Exists(Path.Combine(this.path, "RealLifeMod.dll"))) {
         // FileVersion is read from the library's version resource. If that resource is absent or
         // not in dotted numeric form, this line throws instead of showing the version message.
-        Version dllVersion = new Version(FileVersionInfo.GetVersionInfo(Path.Combine(this.path, Config_Main.DLLFILENAME)).FileVersion.ToString());
-        Version fxeVersion = Config_Main.VERSION;
+        Version dllVersion = new Version(FileVersionInfo.GetVersionInfo(Path.Combine(this.path, "RealLifeMod.dll")).FileVersion.ToString());
+        Version fxeVersion = Assembly.GetExecutingAssembly().GetName().Version;
 
         if (dllVersion != fxeVersion) {
           MessageBox.Show("RealLifeModManager.exe and RealLifeMod.dll\nmust be the exact same file version!", "Version Error!", MessageBoxButtons.OK);
@@ -30,6 +33,8 @@ namespace RealLifeModManager {
       } else {
         MessageBox.Show("RealLifeMod.dll is missing!", "Missing file!", MessageBoxButtons.OK);
         Application.ExitThread();
+        // Without the library, MainForm_Load could not load the settings: the form is left empty.
+        return;
       }
 
       InitializeComponent();
@@ -39,6 +44,7 @@ namespace RealLifeModManager {
 
     #region Load Form and Display Pages
     private void MainForm_Load(object sender, EventArgs e) {
+      Program.Config = Config_Main.Load();
       this.label_Version.Text = "Version\n" + Config_Main.VERSION.ToString();
 
       menuStrip.Renderer = new CustomMenuStrip();
@@ -57,9 +63,9 @@ namespace RealLifeModManager {
 
       //setup all pages
       this.panel_Page.Controls.Clear();
-      // The wheel handler is attached once per page, so it runs nine times for one scroll.
+      // The wheel handler is attached once, so one scroll is handled once.
+      this.panel_Page.MouseWheel += new MouseEventHandler(panel_Page_MouseWheel);
       foreach (CustomUserControls page in this.pages) {
-        this.panel_Page.MouseWheel += new MouseEventHandler(panel_Page_MouseWheel);
         this.panel_Page.Controls.Add(page);
         // Docking to Top stacks each page above the last; only the active one is visible, so this
         // works with HideAll below.

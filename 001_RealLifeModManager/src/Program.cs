@@ -16,10 +16,8 @@ namespace RealLifeModManager
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(true);
-            // Loaded before the form is created, because settings pages read Program.Config in
-            // their Load handlers.
-            Config = Config_Main.Load();
-
+            // Config is loaded in MainForm_Load, after the form has checked for RealLifeMod.dll,
+            // which the settings types come from; settings pages read it in their Load handlers.
             form = new MainForm();
             Application.Run(form);
         }

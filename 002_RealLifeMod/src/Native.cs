@@ -453,9 +453,9 @@ namespace RealLifeMod
         /// <returns></returns>
         public static bool __PED_IS_POLICE_FORCE(Ped ped)
         {
-            // Model hashes are signed ints, so a model whose list entry is above int.MaxValue
-            // compares as a negative long and is not found by this lookup.
-            return ALL_POLICE_PED_MODELS_LIST().Contains((long)ped.Model.Hash);
+            // Model hashes are signed ints while the list holds them unsigned, so the hash is read
+            // as unsigned first; entries above int.MaxValue are found too.
+            return ALL_POLICE_PED_MODELS_LIST().Contains((long)(uint)ped.Model.Hash);
         }
 
         /// <summary>

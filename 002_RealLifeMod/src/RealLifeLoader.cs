@@ -40,11 +40,12 @@ namespace RealLifeMod
         internal System_Reputation _System_Reputation;
         internal System_Time _System_Time;
 
-        List<RealLifeMod.Systems.System> Systems;
+        List<RealLifeMod.Systems.System> Systems = new List<RealLifeMod.Systems.System>();
 
         internal RealLifeLoader()
         {
             IntroTimer = DateTime.Now;
+            CheckUpdateTimer = DateTime.Now;
 
             Config = new Config_Main();
             Config = Config_Main.Load();
@@ -112,9 +113,9 @@ namespace RealLifeMod
 
                     if (Config.General_Settings_Check_Update_Enabled)
                     {
-                        // Interval is in minutes. CheckUpdateTimer starts at DateTime.MinValue, so
-                        // the first tick always triggers a check, on top of the one started in the
-                        // constructor.
+                        // Interval is in minutes. CheckUpdateTimer starts when the loader is
+                        // created, so the check started in the constructor is not repeated on the
+                        // first tick.
                         if (DateTime.Now.Subtract(CheckUpdateTimer).TotalMinutes > Config.General_Settings_Check_Update_Interval)
                         {
                             CheckUpdateTimer = DateTime.Now;
@@ -130,6 +131,8 @@ namespace RealLifeMod
                         // Version comparison is component-wise, so 1.10 is newer than 1.9.
                         if (Config_Main.VERSION < latestVersion)
                         {
+                            Main.latestVersion = latestVersion.ToString();
+
                             const string manifestResource = "RealLifeMod.Sounds.MenuSounds.NewUpdate.wav";
 
                             var assembly = Assembly.GetExecutingAssembly();
@@ -217,8 +220,7 @@ namespace RealLifeMod
                         Game.Player.Character.Task.ClearAllImmediately();
             }
 
-            // Systems is only created when the mod is enabled, so this loop relies on
-            // Config.General_Settings_Mod_Enabled having been true at load.
+            // Systems stays empty when the mod is disabled at load, so keys then reach no system.
             foreach (RealLifeMod.Systems.System sys in Systems)
                 sys.KeyDown(e);
         }

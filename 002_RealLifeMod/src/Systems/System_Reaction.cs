@@ -159,9 +159,9 @@ namespace RealLifeMod.Systems
 
                 if (ped.IsOnFoot && ped.IsAlive)
                 {
-                    // On-foot cops only react at wanted level 1, which cannot pass the "< 1" check
-                    // below, so on-foot cops never raise the level here.
-                    if (Native.__PED_IS_POLICE_FORCE(ped) && Game.Player.WantedLevel == 1 && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
+                    // On-foot cops only react while the player has no star; the "< 1" check below
+                    // then gives the first one.
+                    if (Native.__PED_IS_POLICE_FORCE(ped) && Game.Player.WantedLevel < 1 && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
                         _react = true; // Detect cops ONLY if with line of sight
                     else if (!Native.__PED_IS_POLICE_FORCE(ped) && ped.IsInRangeOf(Game.Player.Character.Position, Config.System_Reaction_Min_Distance_React) && Native.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT(ped, Game.Player.Character))
                         _detected = true; // Detect by los
