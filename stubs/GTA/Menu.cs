@@ -13,10 +13,8 @@ namespace GTA
 
     public class MenuButton : IMenuItem
     {
-        public MenuButton(string caption, string description) { Caption = caption; Description = description; }
+        public MenuButton(string caption, string description) { }
 
-        public string Caption { get; }
-        public string Description { get; }
         public event EventHandler Activated;
 
         public void Activate() { Activated?.Invoke(this, EventArgs.Empty); }
@@ -24,9 +22,8 @@ namespace GTA
 
     public class Menu
     {
-        public Menu(string caption, IMenuItem[] items) { Caption = caption; Items = items; }
+        public Menu(string caption, IMenuItem[] items) { Items = items; }
 
-        public string Caption { get; }
         public IMenuItem[] Items { get; }
         public int SelectedIndex { get; set; }
 

@@ -22,7 +22,7 @@ namespace GTA.Native
 
         public static T Call<T>(Hash hash, params object[] arguments)
         {
-            lock (Calls) Calls.Add(new KeyValuePair<Hash, object[]>(hash, arguments));
+            Calls.Add(new KeyValuePair<Hash, object[]>(hash, arguments));
 
             switch (hash)
             {

@@ -19,13 +19,11 @@ namespace NativeUI
     {
         public enum BadgeStyle { None }
 
-        public UIMenuItem(string text, string description) { Text = text; Description = description; }
+        public UIMenuItem(string text, string description) { Text = text; }
 
         public string Text { get; }
-        public string Description { get; }
-        public BadgeStyle LeftBadge { get; private set; }
 
-        public void SetLeftBadge(BadgeStyle badge) { LeftBadge = badge; }
+        public void SetLeftBadge(BadgeStyle badge) { }
     }
 
     public class UIMenuCheckboxItem : UIMenuItem
@@ -40,18 +38,14 @@ namespace NativeUI
 
     public class Sprite
     {
-        public Sprite(string textureDict, string textureName, Point position, Size size) { TextureName = textureName; }
-
-        public string TextureName { get; }
+        public Sprite(string textureDict, string textureName, Point position, Size size) { }
     }
 
     public class UIMenu
     {
-        public UIMenu(string title, string subtitle) { Title = title; Subtitle = subtitle; }
+        public UIMenu(string title, string subtitle) { Subtitle = subtitle; }
 
-        public string Title { get; }
         public string Subtitle { get; }
-        public Sprite Banner { get; private set; }
         public bool Visible { get; set; }
         public int CurrentSelection { get; set; }
         public List<UIMenuItem> MenuItems { get; } = new List<UIMenuItem>();
@@ -63,7 +57,7 @@ namespace NativeUI
         public event MenuCloseEvent OnMenuClose;
 
         public void AddItem(UIMenuItem item) { MenuItems.Add(item); }
-        public void SetBannerType(Sprite banner) { Banner = banner; }
+        public void SetBannerType(Sprite banner) { }
 
         internal void ProcessControls()
         {
