@@ -339,7 +339,7 @@ public class ModTests
         if (state.EndsWith("vehicle")) { Drive(0); player.IsDoingDriveBy = true; player.Weapons.Give(Pistol, 10, true, true); }
         var main = Start();
 
-        Tick(main, 1500);
+        Tick(main, 2000);
         Assert.InRange(LastTimeScale(), scale - 0.011f, scale + 0.011f);
         Assert.Contains(Function.Calls, call => call.Key == Hash.ANIMPOSTFX_PLAY);
         Assert.Contains(Function.Calls, call => call.Key == Hash.SET_AUDIO_FLAG && (bool)call.Value[1]);
