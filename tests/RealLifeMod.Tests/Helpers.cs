@@ -105,11 +105,7 @@ static class Helpers
     /// </summary>
     public static Process ServeVersion(string version)
     {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-
+        int port = FreePort();
         Process server = Process.Start(new ProcessStartInfo("mono", string.Format("\"{0}\" {1} {2}", Path.Combine(Folder, "UpdateServer.exe"), version, port)) { UseShellExecute = false, RedirectStandardOutput = true });
         server.StandardOutput.ReadLine();
         WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
@@ -121,10 +117,15 @@ static class Helpers
     /// </summary>
     public static void ServeNothing()
     {
+        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", FreePort());
+    }
+
+    static int FreePort()
+    {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
         probe.Stop();
-        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+        return port;
     }
 }
