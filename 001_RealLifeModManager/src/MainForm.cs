@@ -279,6 +279,7 @@ namespace RealLifeModManager {
 
         StreamReader reader = new StreamReader(response.GetResponseStream());
         string last = reader.ReadToEnd();
+        response.Close();
 
         Version lastver;
 

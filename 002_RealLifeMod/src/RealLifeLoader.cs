@@ -254,6 +254,7 @@ namespace RealLifeMod
                 var stream = response.GetResponseStream();
                 var sr = new System.IO.StreamReader(response.GetResponseStream());
                 string responseString = sr.ReadToEnd();
+                response.Close();
 
                 Version version;
 

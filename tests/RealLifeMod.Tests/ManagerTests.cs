@@ -205,15 +205,19 @@ public class ManagerTests
             {
                 using (MainForm form = Start())
                 {
-                    form.checkforupdateToolStripMenuItem.PerformClick();
-                    ToolStripMenuItem loader = Get<ToolStripMenuItem>(form, "updateLoader");
-                    Assert.True(loader.Available);
-                    Assert.True(WaitFor(() => !loader.Available));
+                    // Three checks in one run: each one's connection is handed back for the next.
+                    for (int check = 0; check < 3; check++)
+                    {
+                        form.checkforupdateToolStripMenuItem.PerformClick();
+                        ToolStripMenuItem loader = Get<ToolStripMenuItem>(form, "updateLoader");
+                        Assert.True(loader.Available);
+                        Assert.True(WaitFor(() => !loader.Available));
 
-                    DescriptionWindow window = form.Controls.OfType<DescriptionWindow>().Single();
-                    Assert.Equal(title, window.label_Title.Text);
-                    Click(window.label_Close);
-                    Assert.Empty(form.Controls.OfType<DescriptionWindow>());
+                        DescriptionWindow window = form.Controls.OfType<DescriptionWindow>().Single();
+                        Assert.Equal(title, window.label_Title.Text);
+                        Click(window.label_Close);
+                        Assert.Empty(form.Controls.OfType<DescriptionWindow>());
+                    }
                 }
             });
         }

@@ -116,14 +116,18 @@ public class ModTests
     [Theory]
     [InlineData("1.0.2.0", true)]
     [InlineData("1.0.1.0", false)]
-    public void ANewerVersionIsAnnouncedOnce(string latest, bool announced)
+    public void EachCheckAnnouncesANewerVersionOnce(string latest, bool announced)
     {
         Game.Player.Character.Model = new Model(Function.Call<int>(Hash.GET_HASH_KEY, "player_one"));
         Process server = ServeVersion(latest);
         try
         {
-            var main = Start(c => c.General_Settings_Check_Update_Enabled = true);
-            Tick(main, 1500);
+            // Three checks in one run, one at each start: each connection is handed back for the next.
+            for (int check = 0; check < 3; check++)
+            {
+                var main = Start(c => c.General_Settings_Check_Update_Enabled = true);
+                Tick(main, 1500);
+            }
         }
         finally
         {
@@ -131,7 +135,7 @@ public class ModTests
         }
         string[] notices = UI.Notifications.Where(n => n.Contains("Update")).ToArray();
         if (!announced) { Assert.Empty(notices); return; }
-        Assert.Equal(new[] { "Real Life Mod | ~g~Update: 1.0.2.0 | Now Available to Download at http://www.updates-host.example/ | CHAR_FRANKLIN" }, notices);
+        Assert.Equal(Enumerable.Repeat("Real Life Mod | ~g~Update: 1.0.2.0 | Now Available to Download at http://www.updates-host.example/ | CHAR_FRANKLIN", 3), notices);
         Assert.Contains("Update 1.0.2.0 is Available at mod-updates.example", UI.Texts);
     }
 
