@@ -119,6 +119,9 @@ public class ManagerTests
                     Get<ToolStripMenuItem>(form, PageItems[index]).PerformClick();
                     Assert.Equal(index, Get<int>(form, "active"));
                     Assert.Equal(new[] { Pages(form)[index] }, Pages(form).Where(page => page.Visible));
+                    // No label lies above the value control beside it and covers it.
+                    foreach (Control value in All(Pages(form)[index]).Where(c => typeof(Config_Main).GetProperty(c.Name) != null))
+                        Assert.DoesNotContain(value.Parent.Controls.OfType<Label>(), label => value.Parent.Controls.GetChildIndex(label) < value.Parent.Controls.GetChildIndex(value) && label.Bounds.IntersectsWith(value.Bounds));
                 }
 
                 Dictionary<string, Control> controls = SettingControls(form);

@@ -52,18 +52,18 @@ namespace RealLifeModManager.SettingsPages
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.label6);
             this.panel2.Controls.Add(this.System_Arrest_Bribe_Cost);
-            this.panel2.Controls.Add(this.label5);
+            this.panel2.Controls.Add(this.label6);
             this.panel2.Controls.Add(this.System_Arrest_Decision_Time_Limit);
-            this.panel2.Controls.Add(this.label4);
+            this.panel2.Controls.Add(this.label5);
             this.panel2.Controls.Add(this.System_Arrest_Slow_Motion);
-            this.panel2.Controls.Add(this.label3);
+            this.panel2.Controls.Add(this.label4);
             this.panel2.Controls.Add(this.System_Arrest_ArrestType);
-            this.panel2.Controls.Add(this.label2);
+            this.panel2.Controls.Add(this.label3);
             this.panel2.Controls.Add(this.System_Arrest_Enabled_While_Mission);
-            this.panel2.Controls.Add(this.label1);
+            this.panel2.Controls.Add(this.label2);
             this.panel2.Controls.Add(this.System_Arrest_Enabled);
+            this.panel2.Controls.Add(this.label1);
             // 
             // label_Info
             // 

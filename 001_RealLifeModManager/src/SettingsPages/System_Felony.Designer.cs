@@ -91,8 +91,8 @@ namespace RealLifeModManager.SettingsPages
             this.panel2.Controls.Add(this.button_Felony3);
             this.panel2.Controls.Add(this.button_Felony2);
             this.panel2.Controls.Add(this.button_Felony1);
-            this.panel2.Controls.Add(this.label3);
             this.panel2.Controls.Add(this.System_Felony_Cops_View_Distance);
+            this.panel2.Controls.Add(this.label3);
             this.panel2.Controls.Add(this.System_Felony_Enabled_While_Mission);
             this.panel2.Controls.Add(this.label2);
             this.panel2.Controls.Add(this.System_Felony_Enabled);
@@ -679,8 +679,8 @@ namespace RealLifeModManager.SettingsPages
             this.panel_Felony4.Controls.Add(this.System_Felony_AgainstTraffic_Tolerance);
             this.panel_Felony4.Controls.Add(this.label16);
             this.panel_Felony4.Controls.Add(this.button_Back_Felony4);
-            this.panel_Felony4.Controls.Add(this.label8);
             this.panel_Felony4.Controls.Add(this.System_Felony_AgainstTraffic_Enabled);
+            this.panel_Felony4.Controls.Add(this.label8);
             this.panel_Felony4.Controls.Add(this.label12);
             this.panel_Felony4.Location = new System.Drawing.Point(3, 1021);
             this.panel_Felony4.Name = "panel_Felony4";

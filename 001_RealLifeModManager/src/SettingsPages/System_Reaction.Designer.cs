@@ -48,14 +48,14 @@ namespace RealLifeModManager.SettingsPages
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.label4);
             this.panel2.Controls.Add(this.System_Reaction_Min_Distance_React);
-            this.panel2.Controls.Add(this.label3);
+            this.panel2.Controls.Add(this.label4);
             this.panel2.Controls.Add(this.System_Reaction_Min_Distance_LookAt);
-            this.panel2.Controls.Add(this.label2);
+            this.panel2.Controls.Add(this.label3);
             this.panel2.Controls.Add(this.System_Reaction_Enabled_While_Mission);
-            this.panel2.Controls.Add(this.label1);
+            this.panel2.Controls.Add(this.label2);
             this.panel2.Controls.Add(this.System_Reaction_Enabled);
+            this.panel2.Controls.Add(this.label1);
             // 
             // label_Info
             // 

@@ -42,10 +42,10 @@ namespace RealLifeModManager.SettingsPages
             // 
             // panel2
             // 
-            this.panel2.Controls.Add(this.label2);
             this.panel2.Controls.Add(this.System_Time_Enabled_While_Mission);
-            this.panel2.Controls.Add(this.label1);
+            this.panel2.Controls.Add(this.label2);
             this.panel2.Controls.Add(this.System_Time_Enabled);
+            this.panel2.Controls.Add(this.label1);
             // 
             // label_Info
             // 
