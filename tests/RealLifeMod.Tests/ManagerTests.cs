@@ -32,11 +32,19 @@ public class ManagerTests
     }
 
     /// <summary>
+    /// The controls of a page that stand for a setting.
+    /// </summary>
+    static IEnumerable<Control> SettingControls(Control page)
+    {
+        return All(page).Where(c => typeof(Config_Main).GetProperty(c.Name) != null);
+    }
+
+    /// <summary>
     /// The controls of every page that stand for a setting, by the setting's name.
     /// </summary>
     static Dictionary<string, Control> SettingControls(MainForm form)
     {
-        return Pages(form).SelectMany(All).Where(c => typeof(Config_Main).GetProperty(c.Name) != null).ToDictionary(c => c.Name);
+        return Pages(form).SelectMany(SettingControls).ToDictionary(c => c.Name);
     }
 
     static object Shown(Control control)
@@ -120,7 +128,7 @@ public class ManagerTests
                     Assert.Equal(index, Get<int>(form, "active"));
                     Assert.Equal(new[] { Pages(form)[index] }, Pages(form).Where(page => page.Visible));
                     // No label lies above the value control beside it and covers it.
-                    foreach (Control value in All(Pages(form)[index]).Where(c => typeof(Config_Main).GetProperty(c.Name) != null))
+                    foreach (Control value in SettingControls(Pages(form)[index]))
                         Assert.DoesNotContain(value.Parent.Controls.OfType<Label>(), label => value.Parent.Controls.GetChildIndex(label) < value.Parent.Controls.GetChildIndex(value) && label.Bounds.IntersectsWith(value.Bounds));
                 }
 
