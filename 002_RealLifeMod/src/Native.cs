@@ -259,9 +259,7 @@ namespace RealLifeMod
         /// </summary>
         public static bool __IS_PLAYER_SWITCH_IN_PROGRESS()
         {
-            // The state value is read back as a bool, so any nonzero state counts as a switch in
-            // progress.
-            return Function.Call<bool>(Hash.GET_PLAYER_SWITCH_STATE);
+            return Function.Call<bool>(Hash.IS_PLAYER_SWITCH_IN_PROGRESS);
         }
 
         /// <summary>
@@ -275,6 +273,8 @@ namespace RealLifeMod
             Function.Call(Hash.ADD_TEXT_COMPONENT_SUBSTRING_PLAYER_NAME, text);
             // The texture name is passed twice, as dictionary and as texture name.
             Function.Call(Hash.SET_NOTIFICATION_MESSAGE, texture, texture, true, icon, sender, subject);
+            // The prepared notification is only shown once it is drawn.
+            Function.Call(Hash._DRAW_NOTIFICATION, false, true);
         }
 
         /// <summary>
@@ -482,9 +482,8 @@ namespace RealLifeMod
         /// </summary>
         public static bool __VEHICLE_IS_POLICE_FORCE(Vehicle vehicle)
         {
-            // Same signed-to-long comparison as the ped check; list entries above int.MaxValue
-            // will not equal the widened negative hash.
-            return ALL_POLICE_VEHICLE_MODELS_LIST().Contains((long)vehicle.Model.Hash);
+            // Read as unsigned like the ped check, so list entries above int.MaxValue are found too.
+            return ALL_POLICE_VEHICLE_MODELS_LIST().Contains((long)(uint)vehicle.Model.Hash);
         }
 
         /// <summary>
@@ -644,11 +643,10 @@ namespace RealLifeMod
         /// </summary>
         public static void DISABLE_RADIO_CONTROLS(GTA.Player player)
         {
-            // The controls disabled here differ from those enabled by ENABLE_RADIO_CONTROLS; only
-            // PhoneLeft is shared between the two.
-            DISABLE_CONTROL_ACTION(player, Control.Phone);
-            DISABLE_CONTROL_ACTION(player, Control.PhoneUp);
-            DISABLE_CONTROL_ACTION(player, Control.PhoneDown);
+            // The same controls that ENABLE_RADIO_CONTROLS enables.
+            DISABLE_CONTROL_ACTION(player, Control.RadioWheelLeftRight);
+            DISABLE_CONTROL_ACTION(player, Control.RadioWheelUpDown);
+            DISABLE_CONTROL_ACTION(player, Control.CharacterWheel);
             DISABLE_CONTROL_ACTION(player, Control.PhoneLeft);
         }
 
@@ -1062,9 +1060,9 @@ namespace RealLifeMod
 
         public static float GET_GAME_TIMER()
         {
-            // The engine timer is a whole-millisecond count; reading it as float loses precision
-            // once it grows past about 16.7 million ms.
-            return Function.Call<float>(Hash.GET_GAME_TIMER);
+            // The engine timer is a whole-millisecond count, read as such; as a float it loses
+            // precision once it grows past about 16.7 million ms.
+            return Function.Call<int>(Hash.GET_GAME_TIMER);
         }
 
         public static float GET_FRAME_TIME()

@@ -84,13 +84,12 @@ namespace RealLifeMod
                 Native.__PRINT_TEXT_ON_SCREEN("Real Life Mod", 0.75f, 0.75f, RealLifeMod.Fonts.HouseScript, 1.25f, 0, 255, 255, 255, 255);
             }
 
-            // The intro title stays up for at least 15 seconds, and the countdown only ends once a
-            // tick has passed the pause-menu check, so pausing during load keeps the title
-            // showing.
-            if (FirstTick)
-                if (Config.General_Settings_Mod_Enabled)
-                    if (DateTime.Now.Subtract(IntroTimer).TotalMilliseconds > 15000)
-                        IntroActive = false;
+            // The intro title stays up for at least 15 seconds, and with the mod enabled the
+            // countdown only ends once a tick has passed the pause-menu check, so pausing during
+            // load keeps the title showing.
+            if (FirstTick || !Config.General_Settings_Mod_Enabled)
+                if (DateTime.Now.Subtract(IntroTimer).TotalMilliseconds > 15000)
+                    IntroActive = false;
 
             if (Config.General_Settings_Mod_Enabled)
                 if (!GTA.Native.Function.Call<bool>(GTA.Native.Hash.IS_PAUSE_MENU_ACTIVE))

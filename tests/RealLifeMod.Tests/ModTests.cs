@@ -216,7 +216,8 @@ public class ModTests
         Tick(main, 2500);
         Assert.Equal("Arrest", cop.Task.Current);
         Assert.Equal(1, Game.Player.WantedLevel);
-        Assert.True(LastTimeScale() < 1f);
+        // Time was slowed during the decision.
+        Assert.True(Function.Calls.Where(call => call.Key == Hash.SET_TIME_SCALE).Min(call => (float)call.Value[0]) < 1f);
     }
 
     [Fact]
@@ -266,15 +267,17 @@ public class ModTests
     [InlineData("police vehicle")]
     [InlineData("ambulance with siren")]
     [InlineData("no cop in sight")]
+    [InlineData("no offence with no tolerance")]
     public void SomeDriversAreNotJudged(string exemption)
     {
         AddPed(20, CityCop);
         Function.Values[Hash.HAS_ENTITY_CLEAR_LOS_TO_ENTITY_IN_FRONT] = exemption != "no cop in sight";
-        Vehicle car = Drive(40);
+        bool lawful = exemption == "no offence with no tolerance";
+        Vehicle car = Drive(lawful ? 10 : 40);
         Game.Player.Character.IsInBoat = exemption == "boat";
         Game.Player.Character.IsInPoliceVehicle = exemption == "police vehicle";
         if (exemption == "ambulance with siren") { car.Model = new Model(VehicleHash.Ambulance); car.SirenActive = true; }
-        var main = Start();
+        var main = Start(c => { if (lawful) c.System_Felony_Speeding_Tolerance = c.System_Felony_Pavement_Tolerance = c.System_Felony_AgainstTraffic_Tolerance = 0; });
         Tick(main, 1400);
         Assert.Equal(0, Game.Player.WantedLevel);
     }
@@ -347,6 +350,32 @@ public class ModTests
         Assert.InRange(LastTimeScale(), scale - 0.011f, scale + 0.011f);
         Assert.Contains(Function.Calls, call => call.Key == Hash.ANIMPOSTFX_PLAY);
         Assert.Contains(Function.Calls, call => call.Key == Hash.SET_AUDIO_FLAG && (bool)call.Value[1]);
+    }
+
+    [Fact]
+    public void SlowMotionEndsAtNormalSpeedAndLeavesOtherEffects()
+    {
+        Game.Player.IsAiming = true;
+        var main = Start();
+        Tick(main, 1000);
+
+        // Leaving it, the last step reaches normal speed; the slow-motion effects are stopped once,
+        // and the exit transitions that follow are left to play.
+        Game.Player.IsAiming = false;
+        Function.Values[Hash.ANIMPOSTFX_IS_RUNNING] = true;
+        Tick(main, 1000);
+        Assert.Equal(1f, LastTimeScale());
+        Assert.Equal(1, Function.Calls.Count(call => call.Key == Hash.ANIMPOSTFX_STOP_ALL));
+        Assert.Equal(Hash.ANIMPOSTFX_PLAY, Function.Calls.Last(call => call.Key == Hash.ANIMPOSTFX_PLAY || call.Key == Hash.ANIMPOSTFX_STOP_ALL).Key);
+
+        // A mission that starts while slowed gives normal speed back at once.
+        Game.Player.IsAiming = true;
+        Function.Values[Hash.ANIMPOSTFX_IS_RUNNING] = false;
+        Tick(main, 1000);
+        Function.Values[Hash.GET_MISSION_FLAG] = true;
+        Tick(main);
+        Assert.Equal(1f, LastTimeScale());
+        Assert.Equal(2, Function.Calls.Count(call => call.Key == Hash.ANIMPOSTFX_STOP_ALL));
     }
 
     [Fact]

@@ -135,7 +135,7 @@ namespace RealLifeMod.Menus
             surrenderButton.Activated += (sender, args) => surrenderEvent();
             menuItems.Add(surrenderButton);
 
-            bribeButton = new MenuButton(" Bribe cops for $" + 1000, " Pay the cops so they let you go.");
+            bribeButton = new MenuButton(" Bribe cops for $" + Main.Loader.Config.System_Arrest_Bribe_Cost, " Pay the cops so they let you go.");
             bribeButton.Activated += (sender, args) => bribeEvent();
             menuItems.Add(bribeButton);
 

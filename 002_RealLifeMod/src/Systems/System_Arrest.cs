@@ -221,6 +221,7 @@ namespace RealLifeMod.Systems
 
             Native.SET_POLICE_IGNORE_PLAYER(Game.Player, true);
             ArrestTimer = DateTime.Now;
+            UpdateTimer = DateTime.Now;
             ArrestStarted = true;
             Game.Player.WantedLevel = 1;
 

@@ -52,7 +52,7 @@ namespace RealLifeMod.Systems
             this.TimeDrivingAgainstTraffic = 0;
 
             // Tolerances are in update steps, not milliseconds; a tolerance of 0 makes the offence
-            // count as soon as the check runs.
+            // count as soon as it is seen.
             maxTimeSpeeding = Config.System_Felony_Speeding_Tolerance;
             maxTimeDrivingOnPavement = Config.System_Felony_Pavement_Tolerance;
             maxTimeDrivingAgainstTraffic = Config.System_Felony_AgainstTraffic_Tolerance;
@@ -87,9 +87,9 @@ namespace RealLifeMod.Systems
                             {
                                 // && binds tighter than ||, so each offence is paired with its own
                                 // enabled flag; a crash counts at once, the other offences only
-                                // after their counter reaches its tolerance.
-                                if (TimeSpeeding >= maxTimeSpeeding && Config.System_Felony_Speeding_Enabled || isPlayerHitVehicle() && Config.System_Felony_HitVehicle_Enabled
-                                    || TimeDrivingOnPavement >= maxTimeDrivingOnPavement && Config.System_Felony_Pavement_Enabled || TimeDrivingAgainstTraffic >= maxTimeDrivingAgainstTraffic && Config.System_Felony_AgainstTraffic_Enabled)
+                                // while they last and their counter has reached its tolerance.
+                                if (TimeSpeeding >= maxTimeSpeeding && isPlayerSpeeding() && Config.System_Felony_Speeding_Enabled || isPlayerHitVehicle() && Config.System_Felony_HitVehicle_Enabled
+                                    || TimeDrivingOnPavement >= maxTimeDrivingOnPavement && isPlayerDriveOnPavement() && Config.System_Felony_Pavement_Enabled || TimeDrivingAgainstTraffic >= maxTimeDrivingAgainstTraffic && isPlayerDriveAgainstTraffic() && Config.System_Felony_AgainstTraffic_Enabled)
                                 {
                                     // The cached nearby peds are copied, so later changes to that
                                     // cache do not affect this loop.

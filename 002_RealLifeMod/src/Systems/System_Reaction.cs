@@ -118,11 +118,14 @@ namespace RealLifeMod.Systems
 
         #region Task
         /// <summary>
-        /// Drops dead or distant peds so they can react again later; peds that left the cached
-        /// nearby list are never removed here.
+        /// Drops dead or distant peds so they can react again later, and peds that left the cached
+        /// nearby list.
         /// </summary>
         private void RefreshList() // Every X second - not every frame
         {
+            TaskedPeds.RemoveAll(handle => !Main.SurroundingPeds.Exists(p => p.Handle == handle));
+            LookAtTaskedPeds.RemoveAll(handle => !Main.SurroundingPeds.Exists(p => p.Handle == handle));
+
             if (Main.SurroundingPeds.Count > 0) // Only run when peds actually nearby
             {
                 foreach (Ped p in Main.SurroundingPeds)

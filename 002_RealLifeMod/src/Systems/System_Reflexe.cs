@@ -27,6 +27,7 @@ namespace RealLifeMod.Systems
         private float lastFOV;
         private float increaseRate = 0.01f;
         private bool playerIsThinking = false;
+        private bool slowMotionEffects = false;
 
         internal System_Reflexe(Config_Main config) : base(config)
         {
@@ -55,6 +56,7 @@ namespace RealLifeMod.Systems
                     {
                         if (!Function.Call<bool>(Hash.ANIMPOSTFX_IS_RUNNING, screenEffect))
                             Function.Call(Hash.ANIMPOSTFX_PLAY, screenEffect, 0, false);
+                        slowMotionEffects = true;
                     }
                     if (Config.System_Reflexe_SoundFX_Enabled)
                     {
@@ -65,15 +67,19 @@ namespace RealLifeMod.Systems
                 {
                     if (Config.System_Reflexe_ScreenFX_Enabled)
                     {
+                        // Only once, when slow motion ends, and before the transition effects
+                        // start, so those and the game's own effects are left to play.
+                        if (slowMotionEffects)
+                        {
+                            Function.Call(Hash.ANIMPOSTFX_STOP_ALL); // stops all playing postfx
+                            slowMotionEffects = false;
+                        }
                         if (Function.Call<bool>(Hash.ANIMPOSTFX_IS_RUNNING, "FocusOut"))
                             Function.Call(Hash.ANIMPOSTFX_PLAY, "FocusIn", 0, false);
                         if (Function.Call<bool>(Hash.ANIMPOSTFX_IS_RUNNING, "SwitchHUDIn"))
                             Function.Call(Hash.ANIMPOSTFX_PLAY, "SwitchHUDOut", 0, false);
                         if (Function.Call<bool>(Hash.ANIMPOSTFX_IS_RUNNING, "Dont_tazeme_bro"))
                             Function.Call(Hash.ANIMPOSTFX_STOP, "Dont_tazeme_bro", 0, false);
-                        // Runs after the transition effects are started above, so those are
-                        // stopped again on the same tick.
-                        Function.Call(Hash.ANIMPOSTFX_STOP_ALL); // stops all playing postfx
                     }
                     if (Config.System_Reflexe_SoundFX_Enabled)
                     {
@@ -142,22 +148,39 @@ namespace RealLifeMod.Systems
 
                     // Fixed-size steps only: a target that is not a multiple of 0.01 away is never
                     // hit exactly, so the scale moves back and forth by one step around it.
+                    float timeBefore = timeCurrent;
                     if (timeTarget < timeCurrent)
                         timeCurrent -= increaseRate;
 
                     if (timeTarget > timeCurrent)
                         timeCurrent += increaseRate;
 
-                    // Float comparison; after repeated 0.01 steps the values seldom match exactly,
-                    // so the call is made on almost every step.
-                    if (timeCurrent != timeTarget)
+                    // Sent whenever a step moved the scale, the step that reaches the target
+                    // included.
+                    if (timeCurrent != timeBefore)
                     { 
                         Native.SET_TIME_SCALE(timeCurrent);
                     }
                 }
             }
             else
+            {
+                // Stopping while slowed, as when a mission starts, gives back normal speed and ends
+                // the effects; the easing starts again from normal speed when the system runs again.
+                if (isRunning && (timeTarget < 1.0f || timeCurrent != 1.0f))
+                {
+                    timeTarget = timeCurrent = 1.0f;
+                    Native.SET_TIME_SCALE(1f);
+                    if (Config.System_Reflexe_SoundFX_Enabled)
+                        Function.Call(Hash.SET_AUDIO_FLAG, "ActivateSwitchWheelAudio", false);
+                }
+                if (slowMotionEffects)
+                {
+                    Function.Call(Hash.ANIMPOSTFX_STOP_ALL);
+                    slowMotionEffects = false;
+                }
                 isRunning = false;
+            }
         }
         public override void KeyDown(KeyEventArgs e)
         {
