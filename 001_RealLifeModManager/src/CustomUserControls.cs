@@ -57,6 +57,15 @@ namespace RealLifeModManager
 
         }
 
+        /// <summary>
+        /// A value from the file brought into the box's range, so that a value edited by hand past
+        /// it does not stop the page's load.
+        /// </summary>
+        protected static decimal InRange(NumericUpDown box, decimal value)
+        {
+            return Math.Max(box.Minimum, Math.Min(box.Maximum, value));
+        }
+
         #endregion
 
         #region EVENTS

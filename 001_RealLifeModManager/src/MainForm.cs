@@ -283,8 +283,9 @@ namespace RealLifeModManager {
 
         Version lastver;
 
+        // Also the answer when the text is no version, so no earlier check's window is shown again.
+        updateWindowResult = new DescriptionWindow("AN ERROR HAPPEND", "Please Download the latest version of the mod at http://modhome.example/");
         if (Version.TryParse(last, out lastver)) {
-          updateWindowResult = new DescriptionWindow("AN ERROR HAPPEND", "Please Download the latest version of the mod at http://modhome.example/");
 
           if (Config_Main.VERSION < lastver) updateWindowResult = new DescriptionWindow("A NEW UPDATE IS AVAILABLE", string.Format("Update v{0} is Available!\nYou can download it at http://modhome.example/#Download \nMake sure you override all files including RealLifeModManager.exe", lastver));
 
@@ -298,10 +299,11 @@ namespace RealLifeModManager {
     }
 
     /// <summary>
-    /// Runs on the UI thread, so adding the result control here is allowed. The same control can be
-    /// added again on a later check because it stays in the static field.
+    /// Runs on the UI thread, so adding the result control here is allowed. An error that the
+    /// worker did not catch, such as one while reading the answer, is shown as a network error.
     /// </summary>
     private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+      if (e.Error != null) updateWindowResult = new DescriptionWindow("NETWORK ERROR", "Please check your internet connection!");
       if (updateWindowResult != null) {
         Controls.Add(updateWindowResult);
         updateWindowResult.BringToFront();

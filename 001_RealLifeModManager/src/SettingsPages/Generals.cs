@@ -21,8 +21,8 @@ namespace RealLifeModManager.SettingsPages
             General_Settings_Debug_Enabled.SelectedItem = Program.Config.General_Settings_Debug_Enabled.ToString();
             General_Settings_KMH_or_MPH.SelectedItem = Program.Config.General_Settings_KMH_or_MPH.ToString();
             General_Settings_Check_Update_Enabled.SelectedItem = Program.Config.General_Settings_Check_Update_Enabled.ToString();
-            // Throws if the stored value lies outside the control's 60 to 86400 range.
-            General_Settings_Check_Update_Interval.Value = Program.Config.General_Settings_Check_Update_Interval;
+            // The stored value is brought into the control's 60 to 86400 range.
+            General_Settings_Check_Update_Interval.Value = InRange(General_Settings_Check_Update_Interval, Program.Config.General_Settings_Check_Update_Interval);
         }
 
         public override void Save()

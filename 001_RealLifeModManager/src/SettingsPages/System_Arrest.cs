@@ -17,7 +17,7 @@ namespace RealLifeModManager.SettingsPages
             System_Arrest_Enabled_While_Mission.SelectedItem = Program.Config.System_Arrest_Enabled_While_Mission.ToString();
             System_Arrest_ArrestType.SelectedItem = Program.Config.System_Arrest_ArrestType.ToString();
             System_Arrest_Slow_Motion.SelectedItem = Program.Config.System_Arrest_Slow_Motion.ToString();
-            System_Arrest_Decision_Time_Limit.Value = Program.Config.System_Arrest_Decision_Time_Limit;
+            System_Arrest_Decision_Time_Limit.Value = InRange(System_Arrest_Decision_Time_Limit, Program.Config.System_Arrest_Decision_Time_Limit);
             System_Arrest_Bribe_Cost.Value = Program.Config.System_Arrest_Bribe_Cost;
         }
 

@@ -22,19 +22,18 @@ namespace RealLifeModManager.SettingsPages
             this.System_Felony_Enabled_While_Mission.SelectedItem = Program.Config.System_Felony_Enabled_While_Mission.ToString();
             // Setting NumericUpDown.Value outside Minimum..Maximum throws
             // ArgumentOutOfRangeException. The ranges are 1..100 here, 1..200 for the speed limit
-            // and the minimum crash speed, and 1..50 for each tolerance. A configured value
-            // outside its range stops the load at that line, and the controls after it keep their
-            // designer defaults.
+            // and the minimum crash speed, and 1..50 for each tolerance; the settings keep the
+            // same ranges but for the tolerances, which may be 0, so those are brought into range.
             this.System_Felony_Cops_View_Distance.Value = Program.Config.System_Felony_Cops_View_Distance;
             this.System_Felony_Speed_Limit.Value = Program.Config.System_Felony_Speed_Limit;
             this.System_Felony_Speeding_Enabled.SelectedItem = Program.Config.System_Felony_Speeding_Enabled.ToString();
-            this.System_Felony_Speeding_Tolerance.Value = Program.Config.System_Felony_Speeding_Tolerance;
+            this.System_Felony_Speeding_Tolerance.Value = InRange(this.System_Felony_Speeding_Tolerance, Program.Config.System_Felony_Speeding_Tolerance);
             this.System_Felony_HitVehicle_Enabled.SelectedItem = Program.Config.System_Felony_HitVehicle_Enabled.ToString();
             this.System_Felony_HitVehicle_Minimum_Speed.Value = Program.Config.System_Felony_HitVehicle_Minimum_Speed;
             this.System_Felony_Pavement_Enabled.SelectedItem = Program.Config.System_Felony_Pavement_Enabled.ToString();
-            this.System_Felony_Pavement_Tolerance.Value = Program.Config.System_Felony_Pavement_Tolerance;
+            this.System_Felony_Pavement_Tolerance.Value = InRange(this.System_Felony_Pavement_Tolerance, Program.Config.System_Felony_Pavement_Tolerance);
             this.System_Felony_AgainstTraffic_Enabled.SelectedItem = Program.Config.System_Felony_AgainstTraffic_Enabled.ToString();
-            this.System_Felony_AgainstTraffic_Tolerance.Value = Program.Config.System_Felony_AgainstTraffic_Tolerance;
+            this.System_Felony_AgainstTraffic_Tolerance.Value = InRange(this.System_Felony_AgainstTraffic_Tolerance, Program.Config.System_Felony_AgainstTraffic_Tolerance);
         }
 
         /// <summary>
