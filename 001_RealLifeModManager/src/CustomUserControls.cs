@@ -86,8 +86,7 @@ namespace RealLifeModManager
         #region EVENTS::UI::LABEL_INFO
         private void label_Info_MouseEnter(object sender, EventArgs e)
         {
-            // The same orange as CustomMenuStrip.Orange, duplicated as a literal.
-            if (ShowHelp) label_Info.ForeColor = Color.FromArgb(255, 255, 168, 25);
+            if (ShowHelp) label_Info.ForeColor = CustomMenuStrip.Orange;
         }
 
         private void label_Info_MouseLeave(object sender, EventArgs e)

@@ -176,7 +176,7 @@ namespace RealLifeModManager {
     }
 
     private void buttonSave_MouseEnter(object sender, EventArgs e) {
-      buttonSave.BackColor = Color.FromArgb(255, 255, 168, 25);
+      buttonSave.BackColor = CustomMenuStrip.Orange;
     }
 
     private void buttonSave_MouseLeave(object sender, EventArgs e) {
@@ -206,7 +206,7 @@ namespace RealLifeModManager {
 
     #region Mouse Events for Mouse enter or leave for Menu Items
     private void systemsToolStripMenuItem_MouseEnter(object sender, EventArgs e) {
-      systemsToolStripMenuItem.ForeColor = Color.FromArgb(255, 255, 168, 25);
+      systemsToolStripMenuItem.ForeColor = CustomMenuStrip.Orange;
     }
 
     private void systemsToolStripMenuItem_MouseLeave(object sender, EventArgs e) {
@@ -221,7 +221,7 @@ namespace RealLifeModManager {
     }
 
     private void checkforupdateToolStripMenuItem_MouseEnter(object sender, EventArgs e) {
-      checkforupdateToolStripMenuItem.ForeColor = Color.FromArgb(255, 255, 168, 25);
+      checkforupdateToolStripMenuItem.ForeColor = CustomMenuStrip.Orange;
     }
 
     private void checkforupdateToolStripMenuItem_MouseLeave(object sender, EventArgs e) {
@@ -238,7 +238,7 @@ namespace RealLifeModManager {
     }
 
     private void reportbugToolStripMenuItem_MouseEnter(object sender, EventArgs e) {
-      reportbugToolStripMenuItem.ForeColor = Color.FromArgb(255, 255, 168, 25);
+      reportbugToolStripMenuItem.ForeColor = CustomMenuStrip.Orange;
     }
 
     private void reportbugToolStripMenuItem_MouseLeave(object sender, EventArgs e) {

@@ -107,7 +107,7 @@ namespace RealLifeModManager.SettingsPages
         {
             // Opaque orange hover colour. MouseLeave restores White, which matches the designer
             // ForeColor.
-            button_Felony1.ForeColor = Color.FromArgb(255, 255, 168, 25);
+            button_Felony1.ForeColor = CustomMenuStrip.Orange;
         }
 
         private void button_Felony1_MouseLeave(object sender, EventArgs e)
@@ -117,7 +117,7 @@ namespace RealLifeModManager.SettingsPages
 
         private void button_Felony2_MouseEnter(object sender, EventArgs e)
         {
-            button_Felony2.ForeColor = Color.FromArgb(255, 255, 168, 25);
+            button_Felony2.ForeColor = CustomMenuStrip.Orange;
         }
 
         private void button_Felony2_MouseLeave(object sender, EventArgs e)
@@ -127,7 +127,7 @@ namespace RealLifeModManager.SettingsPages
 
         private void button_Felony3_MouseEnter(object sender, EventArgs e)
         {
-            button_Felony3.ForeColor = Color.FromArgb(255, 255, 168, 25);
+            button_Felony3.ForeColor = CustomMenuStrip.Orange;
         }
 
         private void button_Felony3_MouseLeave(object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace RealLifeModManager.SettingsPages
 
         private void button_Felony4_MouseEnter(object sender, EventArgs e)
         {
-            button_Felony4.ForeColor = Color.FromArgb(255, 255, 168, 25);
+            button_Felony4.ForeColor = CustomMenuStrip.Orange;
         }
 
         private void button_Felony4_MouseLeave(object sender, EventArgs e)
@@ -151,10 +151,10 @@ namespace RealLifeModManager.SettingsPages
         /// </summary>
         private void button_Back_Felony1_MouseEnter(object sender, EventArgs e)
         {
-            button_Back_Felony1.ForeColor = Color.FromArgb(255, 255, 168, 25);
-            button_Back_Felony2.ForeColor = Color.FromArgb(255, 255, 168, 25);
-            button_Back_Felony3.ForeColor = Color.FromArgb(255, 255, 168, 25);
-            button_Back_Felony4.ForeColor = Color.FromArgb(255, 255, 168, 25);
+            button_Back_Felony1.ForeColor = CustomMenuStrip.Orange;
+            button_Back_Felony2.ForeColor = CustomMenuStrip.Orange;
+            button_Back_Felony3.ForeColor = CustomMenuStrip.Orange;
+            button_Back_Felony4.ForeColor = CustomMenuStrip.Orange;
         }
 
         private void button_Back_Felony1_MouseLeave(object sender, EventArgs e)
