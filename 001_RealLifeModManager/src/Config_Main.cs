@@ -500,10 +500,6 @@ namespace RealLifeModManager
         /// </summary>
         public Config_Main()
         {
-            // Both paths are computed but never read in the constructor.
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FOLDER);
-            string filePath = Path.Combine(path, FILENAME);
-
             #region GENERAL_SETTINGS
             #region General_Settings_Mod
             General_Settings_Mod_Enabled = true;
@@ -625,9 +621,7 @@ namespace RealLifeModManager
 
             if (File.Exists(filePath))
             {
-                // This instance is replaced by the deserialized one, so its defaults never reach
-                // the caller.
-                Config_Main file = new Config_Main();
+                Config_Main file;
                 using (StreamReader reader = new StreamReader(filePath))
                 {
                     // Deserialize runs property setters, so out-of-range values in the file come

@@ -23,7 +23,7 @@ namespace RealLifeModManager {
       if (File.Exists(Path.Combine(this.path, "RealLifeMod.dll"))) {
         // FileVersion is read from the library's version resource. If that resource is absent or
         // not in dotted numeric form, this line throws instead of showing the version message.
-        Version dllVersion = new Version(FileVersionInfo.GetVersionInfo(Path.Combine(this.path, "RealLifeMod.dll")).FileVersion.ToString());
+        Version dllVersion = new Version(FileVersionInfo.GetVersionInfo(Path.Combine(this.path, "RealLifeMod.dll")).FileVersion);
         Version fxeVersion = Assembly.GetExecutingAssembly().GetName().Version;
 
         if (dllVersion != fxeVersion) {

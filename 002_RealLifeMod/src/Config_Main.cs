@@ -90,11 +90,6 @@ namespace RealLifeMod
 		/// </summary>
 		public Config_Main()
 		{
-			// folderPath and filePath are computed but not used here; Save and Load rebuild the
-			// same path themselves.
-			string folderPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FOLDER);
-			string filePath = Path.Combine(folderPath, FILENAME);
-
 			General_Settings_Mod_Enabled = true;
 			General_Settings_Mod_Notifications_Enabled = true;
 			General_Settings_Debug_Enabled = false;
@@ -439,9 +434,9 @@ namespace RealLifeMod
 
 			if (File.Exists(filePath))
 			{
-				// This instance is replaced by the deserialized one; values absent from the XML
-				// come from the parameterless constructor that Deserialize itself runs.
-				Config_Main config = new Config_Main();
+				// Values absent from the XML come from the parameterless constructor that
+				// Deserialize runs.
+				Config_Main config;
 
 				using (StreamReader sr = new StreamReader(filePath))
 				{

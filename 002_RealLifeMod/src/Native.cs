@@ -243,9 +243,9 @@ namespace RealLifeMod
             // Order follows city, country, then winter; Contains ignores order, so only membership
             // matters to the callers shown.
             List<long> vList = new List<long>();
-            vList.AddRange(CITY_POLICE_VEHICLE_MODELS_LIST().ToArray());
-            vList.AddRange(COUNTRY_POLICE_VEHICLE_MODELS_LIST().ToArray());
-            vList.AddRange(WINTER_POLICE_VEHICLE_MODELS_LIST().ToArray());
+            vList.AddRange(CITY_POLICE_VEHICLE_MODELS_LIST());
+            vList.AddRange(COUNTRY_POLICE_VEHICLE_MODELS_LIST());
+            vList.AddRange(WINTER_POLICE_VEHICLE_MODELS_LIST());
 
             return vList;
         }
@@ -318,20 +318,18 @@ namespace RealLifeMod
         /// <returns> A modelHash from the givin list. </returns>
         public static Model __GET_RANDOM_MODEL_IN_LIST(List<long> list)
         {
-            var _list = list;
             // The seed is the milliseconds elapsed today, so two calls within the same millisecond
             // produce the same Random sequence and pick the same entry.
             Random rgen = new Random((int)DateTime.Now.TimeOfDay.TotalMilliseconds);
-            var index = _list.Count();
+            var count = list.Count();
             // Next(0, n) returns a value in 0..n-1, so the index always lands inside the list; an
             // empty list makes Next return 0 and the following array access throws
             // IndexOutOfRangeException.
-            var rindex = rgen.Next(0, Math.Max(index, 0));
-            var rmodel = _list.ToArray()[rindex];
+            var rindex = rgen.Next(0, Math.Max(count, 0));
+            var rmodel = list.ToArray()[rindex];
             // Hashes above int.MaxValue are stored as unsigned values in the long list; the
             // unchecked cast wraps them to the negative int the engine uses for the same model.
-            Model var = new Model((int)rmodel);
-            return var;
+            return new Model((int)rmodel);
         }
 
         /// <summary>

@@ -47,7 +47,6 @@ namespace RealLifeMod
             IntroTimer = DateTime.Now;
             CheckUpdateTimer = DateTime.Now;
 
-            Config = new Config_Main();
             Config = Config_Main.Load();
             Config.Save();
 
@@ -245,12 +244,10 @@ namespace RealLifeMod
             try
             {
                 string url = "http://downloads.updates-host.example/LatestVersion.txt";
-                var VERSION = Config_Main.VERSION.ToString();
 
                 var req = (HttpWebRequest)WebRequest.Create(url);
                 req.Method = "GET";
                 var response = (HttpWebResponse)req.GetResponse();
-                var stream = response.GetResponseStream();
                 var sr = new System.IO.StreamReader(response.GetResponseStream());
                 string responseString = sr.ReadToEnd();
                 response.Close();

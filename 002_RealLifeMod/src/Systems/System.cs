@@ -41,9 +41,9 @@ namespace RealLifeMod.Systems
             string str = "";
 
             if (isRunning)
-                str = GetType().Name.ToString() + " is running";
+                str = GetType().Name + " is running";
             else
-                str = GetType().Name.ToString() + " is stopped";
+                str = GetType().Name + " is stopped";
 
             Native.__PRINT_TEXT_ON_SCREEN(str, x, y, Fonts.Chalet, 0.25f, 0, 255, 255, 255, 255);
         }
