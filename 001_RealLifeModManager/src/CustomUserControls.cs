@@ -102,8 +102,8 @@ namespace RealLifeModManager
         {
             if (ShowHelp)
             {
-                DescriptionWindow DescriptionWindow = new DescriptionWindow(DescriptionTitle, DescriptionValue);
-                Controls.Add(DescriptionWindow); DescriptionWindow.BringToFront();
+                DescriptionWindow descriptionWindow = new DescriptionWindow(DescriptionTitle, DescriptionValue);
+                Controls.Add(descriptionWindow); descriptionWindow.BringToFront();
             }
         }
         #endregion

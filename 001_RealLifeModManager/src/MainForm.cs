@@ -24,9 +24,9 @@ namespace RealLifeModManager {
         // FileVersion is read from the library's version resource. If that resource is absent or
         // not in dotted numeric form, this line throws instead of showing the version message.
         Version dllVersion = new Version(FileVersionInfo.GetVersionInfo(Path.Combine(this.path, "RealLifeMod.dll")).FileVersion);
-        Version fxeVersion = Assembly.GetExecutingAssembly().GetName().Version;
+        Version exeVersion = Assembly.GetExecutingAssembly().GetName().Version;
 
-        if (dllVersion != fxeVersion) {
+        if (dllVersion != exeVersion) {
           MessageBox.Show("RealLifeModManager.exe and RealLifeMod.dll\nmust be the exact same file version!", "Version Error!", MessageBoxButtons.OK);
           Application.ExitThread();
         }

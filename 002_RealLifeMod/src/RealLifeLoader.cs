@@ -137,25 +137,25 @@ namespace RealLifeMod
                             var audio = new SoundPlayer(assembly.GetManifestResourceStream(manifestResource));
                             audio.Play();
 
-                            String PictureReplaceText = "CHAR_PROPERTY_WEED_SHOP";
+                            String characterPicture = "CHAR_PROPERTY_WEED_SHOP";
 
                             if (Native.__IS_PLAYER_AS_FRANKLIN(Game.Player))
-                                PictureReplaceText = "CHAR_FRANKLIN";
+                                characterPicture = "CHAR_FRANKLIN";
 
                             if (Native.__IS_PLAYER_AS_MICHAEL(Game.Player))
-                                PictureReplaceText = "CHAR_MICHAEL";
+                                characterPicture = "CHAR_MICHAEL";
 
                             if (Native.__IS_PLAYER_AS_TREVOR(Game.Player))
-                                PictureReplaceText = "CHAR_TREVOR";
+                                characterPicture = "CHAR_TREVOR";
 
-                            Native.PictureNotification("Real Life Mod", String.Format("~g~Update: {0}", latestVersion), "Now Available to Download at http://www.updates-host.example/", 0, PictureReplaceText);
+                            Native.PictureNotification("Real Life Mod", String.Format("~g~Update: {0}", latestVersion), "Now Available to Download at http://www.updates-host.example/", 0, characterPicture);
                         }
                         latestVersion = null;
                     }
 
                     if (Config.General_Settings_Debug_Enabled)
                     {
-                        int iVar = 0;
+                        int statusLine = 0;
 
                         Native.__PRINT_TEXT_ON_SCREEN("Real Life Mod v" + Config_Main.VERSION.ToString(), 0.003f, 0f, RealLifeMod.Fonts.Chalet, 0.35f, 0, 255, 255, 255, 255);
 
@@ -164,9 +164,9 @@ namespace RealLifeMod
                         foreach (RealLifeMod.Systems.System sys in Systems)
                         {
                             sys.Tick(e, this);
-                            sys.printStatus(0.003f, 0.02f * (iVar + 1));
+                            sys.printStatus(0.003f, 0.02f * (statusLine + 1));
 
-                            iVar++;
+                            statusLine++;
                         }
                         Native.__PRINT_TEXT_ON_SCREEN("FPS: " + (int)Game.FPS, 0.003f, 0.36f, RealLifeMod.Fonts.Chalet, 0.3f, 0, 255, 255, 255, 255);
                         Native.__PRINT_TEXT_ON_SCREEN("Zone: " + Main.CurrentZone, 0.003f, 0.38f, RealLifeMod.Fonts.Chalet, 0.3f, 0, 255, 255, 255, 255);
@@ -272,13 +272,13 @@ namespace RealLifeMod
 
             Ped[] pedList = World.GetNearbyPeds(Game.Player.Character, GetPedDistance);
 
-            foreach (Ped variablePed in pedList)
+            foreach (Ped ped in pedList)
             {
                 // The range test repeats the distance passed to GetNearbyPeds, keeping only living
                 // peds within 600.
-                if (variablePed.IsAlive)
-                    if (variablePed.IsInRangeOf(Game.Player.Character.Position, GetPedDistance))
-                        Main.SurroundingPeds.Add(variablePed);
+                if (ped.IsAlive)
+                    if (ped.IsInRangeOf(Game.Player.Character.Position, GetPedDistance))
+                        Main.SurroundingPeds.Add(ped);
             }
         }
 

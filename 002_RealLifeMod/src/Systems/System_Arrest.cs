@@ -67,8 +67,8 @@ namespace RealLifeMod.Systems
                     {
                         if (Game.Player.Character.IsInVehicle() && !Native.IS_PLAYER_BEING_ARRESTED(Game.Player, false))
                             if (Game.Player.Character.CurrentVehicle.Speed < 3.0f)
-                                foreach (Ped Cops in Main.SurroundingCops)
-                                    if (!ArrestStarted && Cops.IsInRangeOf(Game.Player.Character.Position, 4.0f))
+                                foreach (Ped cop in Main.SurroundingCops)
+                                    if (!ArrestStarted && cop.IsInRangeOf(Game.Player.Character.Position, 4.0f))
                                     {
                                         wantedStarsStarted = 1;
 
@@ -91,12 +91,12 @@ namespace RealLifeMod.Systems
                     // raise or clear it during the decision.
                     Game.Player.WantedLevel = 1;
 
-                    foreach (Ped Cops in Main.SurroundingCops)
+                    foreach (Ped cop in Main.SurroundingCops)
                     {
                         Native.SET_POLICE_IGNORE_PLAYER(Game.Player, true);
 
-                        if (Cops.IsInRangeOf(Game.Player.Character.Position, 100f))
-                            Cops.Task.AimAt(Game.Player.Character, 250);
+                        if (cop.IsInRangeOf(Game.Player.Character.Position, 100f))
+                            cop.Task.AimAt(Game.Player.Character, 250);
                     }
 
                     // The decision ends when time runs out or the menu holds a real choice; Unset

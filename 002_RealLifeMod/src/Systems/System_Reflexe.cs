@@ -13,7 +13,7 @@ namespace RealLifeMod.Systems
     {
         public float TimeScale { get { return timeCurrent; } }
         /// <summary>
-        /// Milliseconds between easing steps; with increaseRate 0.01, going from 1.0 to 0.5 takes
+        /// Milliseconds between easing steps; with easingStep 0.01, going from 1.0 to 0.5 takes
         /// 50 steps, about 0.1 s or more, since each step waits for a Tick.
         /// </summary>
         private int UpdateTime = 2;
@@ -25,7 +25,7 @@ namespace RealLifeMod.Systems
         /// </summary>
         internal float timeCurrent = 1.0f;
         private float lastFOV;
-        private float increaseRate = 0.01f;
+        private float easingStep = 0.01f;
         private bool playerIsThinking = false;
         private bool slowMotionEffects = false;
 
@@ -150,10 +150,10 @@ namespace RealLifeMod.Systems
                     // hit exactly, so the scale moves back and forth by one step around it.
                     float timeBefore = timeCurrent;
                     if (timeTarget < timeCurrent)
-                        timeCurrent -= increaseRate;
+                        timeCurrent -= easingStep;
 
                     if (timeTarget > timeCurrent)
-                        timeCurrent += increaseRate;
+                        timeCurrent += easingStep;
 
                     // Sent whenever a step moved the scale, the step that reaches the target
                     // included.
